@@ -3,6 +3,9 @@ using global::System.Collections.Generic;
 using global::System.Text;
 using global::System.Runtime.InteropServices;
 
+namespace UnitApi
+{
+
 enum _BLUETOOTH_TYPE
 {
     RADIO_BLUETOOTH_NONE = 0,               // This system does not have Bluetooth radio
@@ -109,4 +112,5 @@ struct DATETIME
     public UInt32	dwHour;
     public UInt32 	dwMinute;
     public UInt32 	dwSecond;
+}
 }

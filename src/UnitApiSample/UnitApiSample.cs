@@ -27,6 +27,11 @@ namespace UnitApiSample
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
 
+		static void Main()
+		{
+			Application.Run(new UnitApiSample());
+		}
+
 		public UnitApiSample()
 		{
 			InitializeComponent();
@@ -181,7 +186,7 @@ namespace UnitApiSample
             {
                 this.Controls[m_index--].Hide();
                 this.Controls[m_index].Show();
-                // Focus raises GotFocus, which data-reading pages use to query the device the
+                // Focus raises Enter, which data-reading pages use to query the device the
                 // first time they are shown.
                 this.Controls[m_index].Focus();
                 this.label1.Text = this.Controls[m_index].Name;

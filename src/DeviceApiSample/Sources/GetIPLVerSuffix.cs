@@ -93,7 +93,7 @@ namespace DeviceApiSample.Sources
 			this.Controls.Add(this.textBox1);
 			this.Name = "GetModelName";
 			this.Size = new System.Drawing.Size(231, 194);
-			this.GotFocus+=new EventHandler(OnFocus);
+			this.Enter+=new EventHandler(OnFocus);
 			this.ResumeLayout(false);
 
 		}

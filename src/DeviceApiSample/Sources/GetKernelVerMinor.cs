@@ -104,7 +104,7 @@ namespace DeviceApiSample.Sources
             this.Controls.Add(this.textBox1);
             this.Name = "GetModelName";
             this.Size = new System.Drawing.Size(231, 194);
-            this.GotFocus += new System.EventHandler(OnFocus);
+            this.Enter += new System.EventHandler(OnFocus);
             this.ResumeLayout(false);
 
 		}

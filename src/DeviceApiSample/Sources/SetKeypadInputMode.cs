@@ -76,7 +76,7 @@ namespace DeviceApiSample.Sources
 			this.Controls.Add(this.comboBox1);
 			this.Name = "GetIPMMode";
 			this.Size = new System.Drawing.Size(231, 194);
-			this.GotFocus+=new EventHandler(OnFocus);
+			this.Enter+=new EventHandler(OnFocus);
 			this.ResumeLayout(false);
 
 		}
