@@ -65,6 +65,20 @@ namespace UnitApiSample.Tests
 		}
 
 		[Test]
+		public void FailMovesOnLikePassAndStopsAtTheLastPage()
+		{
+			Form form = Open("0x17");
+			string[] pages = PagesOf('C');
+			Click(form, "Fail");
+			Assert.That(Caption(form), Is.EqualTo(pages[1]));
+			Assert.That(form.Controls[pages[1]].Visible && !form.Controls[pages[0]].Visible);
+			GoTo(form, pages.Last());
+			Click(form, "Fail");
+			Assert.That(Caption(form), Is.EqualTo(pages.Last()));
+			Assert.That(form.Controls[pages.Last()].Visible);
+		}
+
+		[Test]
 		public void AReadingPageReadsTheDeviceOnItsFirstVisit()
 		{
 			Assert.That(Text(GoTo(Open("0x17"), "GetKernelVerMinor")), Is.EqualTo("4"));

@@ -207,9 +207,12 @@ namespace UnitApiSample
             }
 		}
 
+		/// <summary>
+		/// Moves on like Pass; no result is recorded.
+		/// </summary>
 		private void Fail_Click(object sender, System.EventArgs e)
 		{
-			
+			Pass_Click(sender, e);
 		}
 
 		/// <summary>
