@@ -591,7 +591,7 @@ namespace UnitApi
         /// </summary>
         /// <param name="wcsKeyName">対象のキー名</param>
         [DllImport("UnitApi.dll")]
-        public static extern bool GetProgrammableKey(string wcsKeyName, string wcsUserAction, string wcsDefaultAction);
+        public static extern bool GetProgrammableKey(string wcsKeyName, System.Text.StringBuilder wcsUserAction, System.Text.StringBuilder wcsDefaultAction);
 
         /// <summary>
         /// Eboot メジャーバージョンを取得
